@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace И2_13
+{
+    public partial class App : Application
+    {
+    }
+}
