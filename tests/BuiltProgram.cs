@@ -12,6 +12,9 @@ static class BuiltProgram
     static string Metadata(string key) =>
         typeof(BuiltProgram).Assembly.GetCustomAttributes<AssemblyMetadataAttribute>().Single(a => a.Key == key).Value!;
 
+    /// <summary>The program's sources, NNN_x/src.</summary>
+    public static string Sources(string folder) => Path.Combine(Metadata("RepositoryRoot"), folder, "src");
+
     public static Assembly Load(string folder, string assemblyName) =>
-        Assembly.LoadFrom(Path.Combine(Metadata("RepositoryRoot"), folder, "src", "bin", Metadata("Configuration"), "net48", assemblyName + ".exe"));
+        Assembly.LoadFrom(Path.Combine(Sources(folder), "bin", Metadata("Configuration"), "net48", assemblyName + ".exe"));
 }
