@@ -19,7 +19,8 @@ public class MarkupTests
         var loaded = Directory.GetFiles(BuiltProgram.Sources("001_part"), "*.g.cs")
             .SelectMany(file => Regex.Matches(File.ReadAllText(file), @"""/И1-1;component/([\w.]+)\.xaml""")
                 .Select(match => match.Groups[1].Value.ToLowerInvariant() + ".baml"))
-            .OrderBy(name => name);
+            .OrderBy(name => name)
+            .ToList();
         Assert.Equal(new[] { "app.baml", "mainwindow.baml", "popup.baml", "progpage.baml" }, loaded);
 
         var program = BuiltProgram.Load("001_part", "И1-1");
