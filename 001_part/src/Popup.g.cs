@@ -66,6 +66,7 @@ namespace Шаблон {
 
         private void Popup1_KeyDown(object sender, KeyEventArgs e)
         {
+            e.Handled = true;
             (Application.Current.MainWindow as MainWindow).frame1.Background = new SolidColorBrush(Color.FromRgb(13, 177, 75));
             (Application.Current.MainWindow as MainWindow).frame1.Navigate(new ProgPage());
 

@@ -161,7 +161,9 @@ namespace Шаблон {
                         Молодец.Visibility = Visibility.Collapsed;
                     }));
                 });
+                t.IsBackground = true;
                 t.Start();
+                sp.Stream?.Dispose();
                 sp.Stream = Properties.Resources.BonusStar;
                 sp.Play();
                 drop12();

@@ -24,6 +24,10 @@ namespace Т3_2
         /// playing.
         /// </summary>
         SoundPlayer sp = new SoundPlayer();
+        /// <summary>
+        /// Counts the misses; a hint's timer hides the hint only if no later miss has shown it again.
+        /// </summary>
+        int hints = 0;
         public MainWindow()
         {
             InitializeComponent();
@@ -37,6 +41,7 @@ namespace Т3_2
         void Podum()
         {
             Подумай.Visibility = Visibility.Visible;
+            int hint = ++hints;
             sp.Stream = Properties.Resources.Slide_fl_Texavery_8987_hifi;
             sp.Play();
             Thread t = new Thread(() =>
@@ -46,10 +51,11 @@ namespace Т3_2
                 this.Dispatcher.Invoke(new Action(() =>
                 {
 
-                    Подумай.Visibility = Visibility.Hidden;
+                    if (hint == hints) Подумай.Visibility = Visibility.Hidden;
                 }));
 
             });
+            t.IsBackground = true;
             t.Start();
         }
         void Molodec()
@@ -74,6 +80,7 @@ namespace Т3_2
                     }));
 
                 });
+                t.IsBackground = true;
                 t.Start();
             }
         }

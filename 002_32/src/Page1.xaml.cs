@@ -16,6 +16,7 @@ namespace Т3_2
         /// </summary>
         private void Page_KeyDown(object sender, KeyEventArgs e)
         {
+            e.Handled = true;
             (Application.Current.MainWindow as Window1).MainFrame.Navigate(new MainWindow());
         }
 

@@ -20,6 +20,7 @@ namespace И2_13
         /// </summary>
         private void Window_KeyDown(object sender, KeyEventArgs e)
         {
+            e.Handled = true;
             (System.Windows.Application.Current.MainWindow as MainWindow).MainFrame.Navigate(new Prog());
         }
 

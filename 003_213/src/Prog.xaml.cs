@@ -19,6 +19,10 @@ namespace И2_13
         /// One player serves every sound, so each new Play cuts off whatever is still sounding.
         /// </summary>
         SoundPlayer sp = new SoundPlayer();
+        /// <summary>
+        /// Counts the misses; a hint's timer hides the hint only if no later miss has shown it again.
+        /// </summary>
+        int hints = 0;
         public Prog()
         {
             InitializeComponent();
@@ -29,6 +33,7 @@ namespace И2_13
             sp.Stream = Properties.Resources.Slide_fl_Texavery_8987_hifi;
             sp.Play();
             try1.Visibility = Visibility.Visible;
+            int hint = ++hints;
             // The hint stays 3500 ms; the worker thread goes through Dispatcher because only the
             // UI thread may change elements.
             Thread myThread = new Thread(() =>
@@ -36,9 +41,10 @@ namespace И2_13
                 Thread.Sleep(3500);
                 Dispatcher.Invoke(new Action(() =>
                 {
-                    try1.Visibility = Visibility.Hidden;
+                    if (hint == hints) try1.Visibility = Visibility.Hidden;
                 }));
             });
+            myThread.IsBackground = true;
             myThread.Start();
         }
 
@@ -59,6 +65,7 @@ namespace И2_13
                     mon1.Visibility = Visibility.Visible;
                 }));
             });
+            myThread.IsBackground = true;
             myThread.Start();
         }
         private void con_Click(object sender, RoutedEventArgs e)

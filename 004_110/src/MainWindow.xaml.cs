@@ -61,6 +61,7 @@ namespace И1_10
             if (CheckPaint())
             {
                 Молодец.Visibility = Visibility.Visible;
+                hideThread.IsBackground = true;
                 hideThread.Start();
                 // This clears both layers, so the banner shows over a blank butterfly.
                 Refresh();

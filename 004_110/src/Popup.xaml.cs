@@ -20,6 +20,7 @@ namespace И1_10
         /// </summary>
         private void Window_KeyDown(object sender, KeyEventArgs e)
         {
+            e.Handled = true;
             (Application.Current.MainWindow as Window1).MainFrame.Navigate(new MainWindow());
         }
 

@@ -15,11 +15,12 @@ namespace И1_10
         }
 
         /// <summary>
-        /// Window-level key handler: every key press navigates the frame to a new MainWindow page,
-        /// even when the frame already shows one.
+        /// Window-level key handler: a key press leaves the cover page for a new MainWindow page;
+        /// keys on the painting page keep the painting.
         /// </summary>
         private void Window_KeyDown(object sender, KeyEventArgs e)
         {
+            if (MainFrame.Content is Popup)
             (Application.Current.MainWindow as Window1).MainFrame.Navigate(new MainWindow());
         }
     }
