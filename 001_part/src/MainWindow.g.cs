@@ -38,7 +38,7 @@ namespace Шаблон {
             if ((frame1.Content as Page).Name == "Popup1")
             {
                 frame1.Background = new SolidColorBrush(Color.FromRgb(13,177,75));
-                (Application.Current.MainWindow as MainWindow).frame1.Navigate(new ProgPage());
+                frame1.Navigate(new ProgPage());
             }
 
 

@@ -20,7 +20,7 @@ namespace Т3_2
             // x:Name, so keys on the task page are ignored.
             if ((this.MainFrame.Content as Page).Name == "Page1")
             {
-                (Application.Current.MainWindow as Window1).MainFrame.Navigate(new MainWindow());
+                this.MainFrame.Navigate(new MainWindow());
             }
         }
 

@@ -19,7 +19,7 @@ namespace И2_13
             // Only the title page, named Popup1, reacts to a key here; later pages ignore
             // keystrokes.
             if((MainFrame.Content as Page).Name=="Popup1")
-            (System.Windows.Application.Current.MainWindow as MainWindow).MainFrame.Navigate(new Prog());
+            MainFrame.Navigate(new Prog());
         }
     }
 }

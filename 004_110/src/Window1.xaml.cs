@@ -21,7 +21,7 @@ namespace И1_10
         private void Window_KeyDown(object sender, KeyEventArgs e)
         {
             if (MainFrame.Content is Popup)
-            (Application.Current.MainWindow as Window1).MainFrame.Navigate(new MainWindow());
+            MainFrame.Navigate(new MainWindow());
         }
     }
 }
