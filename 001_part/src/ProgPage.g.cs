@@ -185,7 +185,7 @@ namespace Шаблон {
 
         private void button_MouseLeave(object sender, MouseEventArgs e)
         {
-            (sender as Button).Foreground = new SolidColorBrush(Color.FromRgb(255, 255, 255));
+            (sender as Button).Foreground = new SolidColorBrush(Colors.White);
         }
 
         private void button1_MouseEnter(object sender, MouseEventArgs e)
@@ -195,7 +195,7 @@ namespace Шаблон {
 
         private void button1_MouseLeave(object sender, MouseEventArgs e)
         {
-            (sender as Button).Foreground = new SolidColorBrush(Color.FromRgb(255, 255, 255));
+            (sender as Button).Foreground = new SolidColorBrush(Colors.White);
         }
 
         /// <summary>

@@ -21,12 +21,12 @@ namespace И2_13
         private void Window_KeyDown(object sender, KeyEventArgs e)
         {
             e.Handled = true;
-            (System.Windows.Application.Current.MainWindow as MainWindow).MainFrame.Navigate(new Prog());
+            (Application.Current.MainWindow as MainWindow).MainFrame.Navigate(new Prog());
         }
 
         private void Window_MouseDown(object sender, MouseButtonEventArgs e)
         {
-            (System.Windows.Application.Current.MainWindow as MainWindow).MainFrame.Navigate(new Prog());
+            (Application.Current.MainWindow as MainWindow).MainFrame.Navigate(new Prog());
         }
     }
 }

@@ -65,7 +65,7 @@ namespace И1_10
                 hideThread.Start();
                 // This clears both layers, so the banner shows over a blank butterfly.
                 Refresh();
-                sp.Stream = (System.IO.Stream)Properties.Resources.BonusStar;
+                sp.Stream = Properties.Resources.BonusStar;
                 sp.Play();
                 this.Cursor = Cursors.Arrow;
                 MainBrush = new SolidColorBrush(Colors.White);
