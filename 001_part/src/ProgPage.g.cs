@@ -148,7 +148,7 @@ namespace Шаблон {
 
         private void drop1(object sender, RoutedEventArgs e)
         {
-            drop12();
+            dropMarks();
         }
         private void check()
         {
@@ -166,10 +166,10 @@ namespace Шаблон {
                 sp.Stream?.Dispose();
                 sp.Stream = Properties.Resources.BonusStar;
                 sp.Play();
-                drop12();
+                dropMarks();
             }
         }
-        private void drop12()
+        private void dropMarks()
         {
             i1t.Visibility = Visibility.Hidden;
             i2t.Visibility = Visibility.Hidden;

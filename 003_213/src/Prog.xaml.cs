@@ -28,7 +28,7 @@ namespace И2_13
             InitializeComponent();
         }
 
-        public void try_1()
+        public void showTry()
         {
             sp.Stream = Properties.Resources.Slide_fl_Texavery_8987_hifi;
             sp.Play();
@@ -48,7 +48,7 @@ namespace И2_13
             myThread.Start();
         }
 
-        public void Mol_1()
+        public void showMolodec()
         {
             sp.Stream = Properties.Resources.BonusStar;
             sp.Play();
@@ -77,7 +77,7 @@ namespace И2_13
         /// Restores the start state: placed fragments hidden, draggable pieces shown again; t5
         /// stays visible as the base.
         /// </summary>
-        public  void clear23()
+        public void clearPuzzle()
         {
             t1.Visibility = Visibility.Hidden;
             t2.Visibility = Visibility.Hidden;
@@ -88,14 +88,14 @@ namespace И2_13
             b3.Visibility = Visibility.Visible;
             b4.Visibility = Visibility.Visible;
         }
-        public void mol()
+        public void checkPuzzle()
         {
             // Praise fires only once all four targets show; the reset follows at once, under the
             // praise overlay.
             if (t1.IsVisible == true && t2.IsVisible == true && t3.IsVisible == true && t4.IsVisible == true)
             {
-                Mol_1();
-                clear23();
+                showMolodec();
+                clearPuzzle();
             }
         }
         private void MouseDragElementBehavior_DragFinished(object sender, MouseEventArgs e)
@@ -106,8 +106,8 @@ namespace И2_13
             {
                 t4.Visibility = Visibility.Visible;
                 b4.Visibility = Visibility.Hidden;
-                // Clearing the drag offset means the piece reappears at its start when clear23
-                // shows it again.
+                // Clearing the drag offset means the piece reappears at its start when
+                // clearPuzzle shows it again.
                 b4.RenderTransform = new MatrixTransform();
                 sp.Stream = Properties.Resources.BonusStar;
                 sp.Play();
@@ -116,10 +116,10 @@ namespace И2_13
             {
                 // A miss snaps the piece back to its starting place.
                 b4.RenderTransform = new MatrixTransform();
-                try_1();
+                showTry();
             }
             // Runs after misses too; it acts only when all four are placed.
-            mol();
+            checkPuzzle();
 
         }
 
@@ -137,9 +137,9 @@ namespace И2_13
             else
             {
                 b1.RenderTransform = new MatrixTransform();
-                try_1();
+                showTry();
             }
-            mol();
+            checkPuzzle();
         }
 
         private void MouseDragElementBehavior_DragFinished_2(object sender, MouseEventArgs e)
@@ -155,9 +155,9 @@ namespace И2_13
             else
             {
                 b2.RenderTransform = new MatrixTransform();
-                try_1();
+                showTry();
             }
-            mol();
+            checkPuzzle();
         }
 
         private void MouseDragElementBehavior_DragFinished_3(object sender, MouseEventArgs e)
@@ -173,14 +173,14 @@ namespace И2_13
             else
             {
                 b3.RenderTransform = new MatrixTransform();
-                try_1();
+                showTry();
             }
-            mol();
+            checkPuzzle();
 
         }
         private void clear_Click_1(object sender, RoutedEventArgs e)
         {
-            clear23();
+            clearPuzzle();
         }
 
         private void Exit_Click(object sender, RoutedEventArgs e)
